@@ -36,7 +36,7 @@ namespace Launcher
             }
             else
             {
-                MessageBox.Show("PIVOINE est déjŕ lancé", "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("PIVOINE est déjà lancé", "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }
