@@ -15,7 +15,7 @@ namespace Quatevia.Tests
     /// </summary>
     public class PivoineTests
     {
-        internal static Control Trouver(Control parent, string nom)
+        private static Control Trouver(Control parent, string nom)
         {
             return parent.Controls.Find(nom, true).Single();
         }
