@@ -87,9 +87,7 @@ namespace Quatevia.PIVOINE
 
             if (m_bAfficheParamEpop)
             {
-                // Index 1 is tabPageEpop in the designer order; reordering the tabs changes which
-                // page is forced.
-                this.tabControl.SelectedTab = tabControl.TabPages[1];
+                this.tabControl.SelectedTab = this.tabPageEpop;
             }
 
             // The designer's configuration is replaced, then loaded from file and pushed to the
