@@ -123,7 +123,7 @@ namespace Quatevia.PIVOINE
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, Commun.ParametrageRepertoire.Properties.Resources.STR_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, Resources.STR_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
